@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace ValleRex {
     internal partial class ClearCache : Form {
-        protected internal ClearCache() {
+        public ClearCache() {
             InitializeComponent();
         }
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace ValleRex {
     internal partial class Settings : Form {
-        protected internal Settings() {
+        public Settings() {
             InitializeComponent();
         }
 
@@ -11,7 +11,7 @@ namespace ValleRex {
         /// Setting Checked here raises the CheckedChanged handlers, so loading the form also writes
         /// the stored values back and saves them.
         /// </summary>
-        private protected void Settings_Load(object sender, EventArgs e) {
+        private void Settings_Load(object sender, EventArgs e) {
             if (ValleRex.Properties.Settings.Default.minimizeToTray) {
                 minimizeToTray.Checked = true;
             } else minimizeToTray.Checked = false;
@@ -52,7 +52,7 @@ namespace ValleRex {
             }
         }
 
-        private  protected void MinimizeToTray_CheckedChanged(object sender, EventArgs e) {
+        private void MinimizeToTray_CheckedChanged(object sender, EventArgs e) {
             if (minimizeToTray.Checked) {
                 ValleRex.Properties.Settings.Default.minimizeToTray = true;
             } else ValleRex.Properties.Settings.Default.minimizeToTray = false;
