@@ -134,7 +134,7 @@ namespace ValleRex {
             clearCacheBtn.TabIndex = 4;
             clearCacheBtn.Text = "Clear Cache...";
             clearCacheBtn.UseVisualStyleBackColor = true;
-            clearCacheBtn.Click += clearCacheBtn_Click_1;
+            clearCacheBtn.Click += clearCacheBtn_Click;
             //
             // settingsHAGB
             //

@@ -59,7 +59,7 @@ namespace ValleRex {
             ValleRex.Properties.Settings.Default.Save();
         }
 
-        private void clearCacheBtn_Click_1(object sender, EventArgs e) {
+        private void clearCacheBtn_Click(object sender, EventArgs e) {
             // Opened without an owner and not as a dialog, so each click opens another window.
             ClearCache clearCache = new ClearCache();
             clearCache.Show();
