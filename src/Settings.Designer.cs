@@ -40,7 +40,7 @@ namespace ValleRex {
             settingsHAGB = new GroupBox();
             settingsHATLP = new TableLayoutPanel();
             useHWAccel = new CheckBox();
-            label1 = new Label();
+            restartRequiredLabel = new Label();
             settingsTrayGB = new GroupBox();
             minimizeToTray = new CheckBox();
             aqFpsGB = new GroupBox();
@@ -152,7 +152,7 @@ namespace ValleRex {
             settingsHATLP.ColumnCount = 1;
             settingsHATLP.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             settingsHATLP.Controls.Add(useHWAccel, 0, 0);
-            settingsHATLP.Controls.Add(label1, 0, 1);
+            settingsHATLP.Controls.Add(restartRequiredLabel, 0, 1);
             settingsHATLP.Dock = DockStyle.Fill;
             settingsHATLP.Location = new Point(3, 16);
             settingsHATLP.Name = "settingsHATLP";
@@ -174,15 +174,15 @@ namespace ValleRex {
             useHWAccel.UseVisualStyleBackColor = true;
             useHWAccel.CheckedChanged += useHWAccel_CheckedChanged;
             //
-            // label1
+            // restartRequiredLabel
             //
-            label1.AutoSize = true;
-            label1.Dock = DockStyle.Fill;
-            label1.Location = new Point(3, 51);
-            label1.Name = "label1";
-            label1.Size = new Size(164, 26);
-            label1.TabIndex = 1;
-            label1.Text = @"*Restart required";
+            restartRequiredLabel.AutoSize = true;
+            restartRequiredLabel.Dock = DockStyle.Fill;
+            restartRequiredLabel.Location = new Point(3, 51);
+            restartRequiredLabel.Name = "restartRequiredLabel";
+            restartRequiredLabel.Size = new Size(164, 26);
+            restartRequiredLabel.TabIndex = 1;
+            restartRequiredLabel.Text = @"*Restart required";
             //
             // settingsTrayGB
             //
@@ -293,7 +293,7 @@ namespace ValleRex {
         private System.Windows.Forms.GroupBox settingsHAGB;
         private System.Windows.Forms.TableLayoutPanel settingsHATLP;
         private System.Windows.Forms.CheckBox useHWAccel;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label restartRequiredLabel;
         private System.Windows.Forms.Button clearCacheBtn;
         private System.Windows.Forms.GroupBox dfFpsGB;
         private System.Windows.Forms.GroupBox aqFpsGB;
